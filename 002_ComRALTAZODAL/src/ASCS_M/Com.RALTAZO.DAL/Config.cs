@@ -1,0 +1,39 @@
+using System;
+using System.Configuration;
+
+namespace Com.RALTAZO.DAL
+{
+    public class Config
+    {
+        private static Config MyClass = null;
+        private static readonly object ObjLock = new Object();
+        public static Config GetInstance()
+        {
+            lock (ObjLock)
+            {
+                if (MyClass == null)
+                {
+                    MyClass = new Config();
+                }
+            }
+            return MyClass;
+        }
+        public Config()
+        {
+            this.Port = System.Int32.Parse(ConfigurationManager.AppSettings["remotingPort"]);
+            this.RemotingServerIp = ConfigurationManager.AppSettings["RemotingServerIp"];
+        }
+        private int port;
+        public int Port
+        {
+            get { return port; }
+            set { port = value; }
+        }
+        private string remotingServerIp;
+        public string RemotingServerIp
+        {
+            get { return remotingServerIp; }
+            set { remotingServerIp = value; }
+        }
+    }
+}
