@@ -10,7 +10,7 @@ namespace Com.RALTAZO.DAL
         private static readonly object ObjLock = new Object();
         public static string connStr = "server=db-server.example;uid=app_user;pwd=<password>;database=AppData";
 
-        public SqlConnection con = new SqlConnection();
+        public SqlConnection con = new SqlConnection(connStr);
         public static DBHelper GetInstance()
         {
             lock (ObjLock)
