@@ -167,7 +167,6 @@ namespace SqlServerStandIn
         private static readonly Regex CreateProc = new Regex(@"^\s*create\s+proc(?:edure)?\s+(?<name>[\w\[\]\.]+)\s*(?<params>.*?)\s*\bas\b(?<body>.*)$", Options);
         private static readonly Regex ProcParam = new Regex(@"@(?<name>\w+)\s+[\w\[\]]+(?:\s*\([^)]*\))?(?:\s*=\s*(?<default>'(?:[^']|'')*'|[^\s,)]+))?", Options);
         private static readonly Regex BeginEnd = new Regex(@"^\s*begin\b(?<inner>.*)\bend\s*;?\s*$", Options);
-        private static readonly Regex DropProc = new Regex(@"^\s*drop\s+proc(?:edure)?\s+(?<exists>if\s+exists\s+)?(?<name>[\w\[\]\.]+)\s*;?\s*$", Options);
         private static readonly Regex TranCount = new Regex(@"^\s*set\s+(?<name>@\w+)\s*=\s*@@trancount\s*;?\s*$", Options);
         private static readonly Regex Opaque = new Regex(@"'(?:[^']|'')*'?|--[^\n]*|/\*.*?(?:\*/|$)", RegexOptions.Singleline);
         private static readonly Regex SyntaxError = new Regex("near \"(?<word>select|insert|update|delete)\": syntax error", RegexOptions.IgnoreCase);
@@ -176,7 +175,6 @@ namespace SqlServerStandIn
         private int tranCount;
         private string tranName = "";
         private byte[] transaction = new byte[0];
-        private readonly List<string> savepoints = new List<string>();
 
         public Session()
         {
@@ -384,7 +382,6 @@ namespace SqlServerStandIn
                         Execute("BEGIN");
                         tranCount = 1;
                         tranName = name;
-                        savepoints.Clear();
                         transaction = BitConverter.GetBytes(Interlocked.Increment(ref lastTransactionId));
                         w.WriteEnvChange(8, transaction, new byte[0]);
                         break;
@@ -398,20 +395,10 @@ namespace SqlServerStandIn
                         {
                             EndTransaction(w, "ROLLBACK", 10);
                         }
-                        else if (savepoints.Contains(name))
-                        {
-                            Execute("ROLLBACK TO " + Quote(name));
-                            savepoints.RemoveRange(savepoints.LastIndexOf(name) + 1, savepoints.Count - savepoints.LastIndexOf(name) - 1);
-                        }
                         else
                         {
                             throw new StandInException(6401, "Cannot roll back " + name + ". No transaction or savepoint of that name was found.");
                         }
-                        break;
-                    case 9:
-                        RequireTransaction("SAVE");
-                        Execute("SAVEPOINT " + Quote(name));
-                        savepoints.Add(name);
                         break;
                     default:
                         throw new StandInException(50000, "transaction request " + request + " is not supported");
@@ -447,7 +434,6 @@ namespace SqlServerStandIn
             tranCount = 0;
             tranName = "";
             transaction = new byte[0];
-            savepoints.Clear();
         }
 
         // Runs a batch of statements with the given parameters; writes result sets and a DONE per
@@ -479,18 +465,6 @@ namespace SqlServerStandIn
                     proc.Parameters.Add(new KeyValuePair<string, object>(p.Groups["name"].Value, Literal(p.Groups["default"].Value)));
                 }
                 Program.Procedures[proc.Name] = proc;
-                w.WriteDone(doneToken, 0x01, 0, 0);
-                return null;
-            }
-            m = DropProc.Match(sql);
-            if (m.Success)
-            {
-                if (!Program.Procedures.TryRemove(PlainName(m.Groups["name"].Value), out Procedure _) && !m.Groups["exists"].Success)
-                {
-                    string message = "Cannot drop the procedure '" + m.Groups["name"].Value + "', because it does not exist or you do not have permission.";
-                    w.WriteError(3701, message);
-                    return message;
-                }
                 w.WriteDone(doneToken, 0x01, 0, 0);
                 return null;
             }
@@ -702,11 +676,6 @@ namespace SqlServerStandIn
                 return l;
             }
             return double.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        private static string Quote(string name)
-        {
-            return "\"" + name.Replace("\"", "\"\"") + "\"";
         }
 
         // Entity Framework's forms: no dbo schema, "insert [T]" -> "insert into [T]",
