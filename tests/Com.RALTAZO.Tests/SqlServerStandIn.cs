@@ -34,9 +34,13 @@ namespace Com.RALTAZO.Tests
             Process process = Process.Start(info);
             serverId = process.Id;
             string line = process.StandardOutput.ReadLine();
-            if (line == null || !line.Contains("listening"))
+            while (line != null && !line.Contains("listening"))
             {
-                throw new InvalidOperationException("the SQL Server stand-in did not start: " + line);
+                line = process.StandardOutput.ReadLine();
+            }
+            if (line == null)
+            {
+                throw new InvalidOperationException("the SQL Server stand-in did not start");
             }
             DBHelper.connStr = ConnStr;
             MonoEfResources.Register();
