@@ -3,13 +3,12 @@
 // SqlProviderServices).
 //
 // Why: that build ships without the "System.Data.Resources.*" resources that EF4 reads while it loads
-// metadata (the CSDL/SSDL/MSL/provider-manifest XML schemas, the EDM's canonical functions, and the
-// SQL Server provider manifest). Without them, creating an ObjectContext fails with a
-// NullReferenceException in XmlReader.CalcBufferSize. When a manifest resource is missing, Mono raises
+// metadata (the CSDL/SSDL/MSL/provider-manifest XML schemas and the SQL Server provider manifest).
+// Without them, creating an ObjectContext fails with a NullReferenceException in XmlReader.CalcBufferSize. When a manifest resource is missing, Mono raises
 // AppDomain.ResourceResolve; a handler that returns an assembly holding a resource of that name makes
 // EF4 read it from there. This class registers such a handler:
-//   * schema files (xsd's, canonical-function csdl, ...) are answered from EntityFramework.dll of the
-//     EntityFramework 6.4.4 package, which carries identically named copies;
+//   * schema files (the xsd's) are answered from EntityFramework.dll of the EntityFramework 6.4.4
+//     package, which carries identically named copies;
 //   * the SQL Server provider manifest is answered from this assembly's own small manifest
 //     (SqlProviderManifest.xml, embedded under the name EF4 asks for). EF6's manifest cannot be used,
 //     because it lists hierarchyid/geography/geometry, which EF4 rejects
@@ -31,34 +30,29 @@ namespace Com.RALTAZO.Stubs
         {
             lock (Gate)
             {
-                if (registered) return;
-                AppDomain.CurrentDomain.ResourceResolve += OnResourceResolve;
-                registered = true;
+                if (!registered)
+                {
+                    AppDomain.CurrentDomain.ResourceResolve += OnResourceResolve;
+                    registered = true;
+                }
             }
         }
 
+        // This assembly's own manifest first, then EntityFramework.dll's schema files.
         private static Assembly OnResourceResolve(object sender, ResolveEventArgs args)
         {
-            string name = args.Name;
-            if (name == null || !name.StartsWith(Prefix, StringComparison.Ordinal)) return null;
-
-            Assembly answer = null;
-            Assembly own = typeof(MonoEfResources).Assembly;
-            if (Holds(own, name))
+            if (args.Name == null || !args.Name.StartsWith(Prefix, StringComparison.Ordinal))
             {
-                answer = own;
+                return null;
             }
-            else
+            foreach (Assembly holder in new Assembly[] { typeof(MonoEfResources).Assembly, typeof(System.Data.Entity.DbContext).Assembly })
             {
-                Assembly ef6 = typeof(System.Data.Entity.DbContext).Assembly; // EntityFramework.dll
-                if (Holds(ef6, name)) answer = ef6;
+                if (Array.IndexOf(holder.GetManifestResourceNames(), args.Name) >= 0)
+                {
+                    return holder;
+                }
             }
-            return answer;
-        }
-
-        private static bool Holds(Assembly assembly, string name)
-        {
-            return Array.IndexOf(assembly.GetManifestResourceNames(), name) >= 0;
+            return null;
         }
     }
 }
