@@ -22,10 +22,11 @@ namespace Com.RALTAZO.Tests
         [Fact]
         public void QueryDataAddsConditionsBeforeOrderBy()
         {
-            DbTools.SqlExec(null, "insert into SA_ENTER_PORT (ID, State, MBLNO) values (101, 1, 'Q1'), (102, 2, 'Q2'), (103, 1, 'Q3')");
+            DbTools.SqlExec(null, "insert into SA_ENTER_PORT (ID, State, MBLNO) values (100, 1, 'Q0'), (101, 1, 'Q1'), (102, 2, 'Q2'), (103, 1, 'Q3')");
             DataTable condition = SqlDalRulesTests.Condition(new string[] { "State", "p", "=", "1", "smallint" },
-                new string[] { "MBLNO", "p", "like", "Q%", "varchar" });
+                new string[] { "MBLNO", "p", "like", "Q%", "varchar" }, new string[] { "p.ID", "", ">", "100", "bigint" });
             DataTable rows = Common.QueryData("select * from SA_ENTER_PORT p order by p.ID desc", condition).Tables[0];
+            Assert.Equal(2, rows.Rows.Count);
             Assert.Equal(new object[] { 103L, 101L }, new object[] { rows.Rows[0]["ID"], rows.Rows[1]["ID"] });
 
             DataTable groups = Common.QueryData("select p.State, count(*) as N from SA_ENTER_PORT p where p.ID between 101 and 103 group by p.State",

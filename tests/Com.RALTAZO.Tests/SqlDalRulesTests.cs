@@ -39,7 +39,7 @@ namespace Com.RALTAZO.Tests
             Assert.Equal("1=1", Common.GetWhereStr(null));
             DataTable condition = Condition(new string[] { "State", "a", "=", "1", "int" },
                 new string[] { "c.HS_CODE", "a", "like", "01%", "varchar" });
-            Assert.StartsWith("a.State = @State and  c.HS_CODE like @", Common.GetWhereStr(condition));
+            Assert.Equal("a.State = @State and  c.HS_CODE like @c_HS_CODE", Common.GetWhereStr(condition));
         }
 
         [Theory]

@@ -70,7 +70,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 			for (int i = 0; i < CondiTB.Rows.Count; i++)
 			{
 				myParams[i] = new SqlParameter();
-				myParams[i].ParameterName = "@" + CondiTB.Rows[i]["FieldName"];
+				myParams[i].ParameterName = "@" + CondiTB.Rows[i]["FieldName"].ToString().Replace(".", "_");
 				myParams[i].Value = CondiTB.Rows[i]["FieldValue"];
 				myParams[i].SqlDbType = SqlTypeString2SqlType(CondiTB.Rows[i]["SqlDataType"].ToString());
 			}
@@ -95,7 +95,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 					else
 						CheckIdentifier(CondiTB.Rows[i]["AliasName"].ToString());
 					string operator_str=CheckOperator(CondiTB.Rows[i]["Operator"].ToString());
-					temp_str=alias_name+field_name+" "+operator_str+" @"+field_name;						
+					temp_str=alias_name+field_name+" "+operator_str+" @"+field_name.Replace(".", "_");						
 					if(where_str=="")
 						where_str=temp_str;
 					else
