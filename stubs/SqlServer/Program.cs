@@ -6,6 +6,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -169,6 +170,12 @@ namespace SqlServerStandIn
         private static readonly Regex BeginEnd = new Regex(@"^\s*begin\b(?<inner>.*)\bend\s*;?\s*$", Options);
         private static readonly Regex TranCount = new Regex(@"^\s*set\s+(?<name>@\w+)\s*=\s*@@trancount\s*;?\s*$", Options);
         private static readonly Regex Opaque = new Regex(@"'(?:[^']|'')*'?|--[^\n]*|/\*.*?(?:\*/|$)", RegexOptions.Singleline);
+        private static readonly Regex TopN = new Regex(@"\Gselect\s+(?:distinct\s+)?(?<top>top\s*(?:\(\s*(?<n>\d+)\s*\)|(?<n>\d+)\b))", Options);
+        private static readonly Regex SelectHead = new Regex(@"^\s*select\s+(?:(?:distinct|all)\s+)?", Options);
+        private static readonly Regex Alias = new Regex(@"^(?<expr>.*?)\s+as\s+(?<name>\[[^\]]*\]|\w+)$|^(?<expr>(?:.*\.\s*)?(?<name>\[[^\]]*\]|\w+))$", Options);
+        private static readonly Regex CastAs = new Regex(@"^cast\s*\(.*\bas\s+(?<type>\w+(?:\s*\([^)]*\))?)\s*\)$", Options);
+        private static readonly Regex MaxMin = new Regex(@"^(?:max|min)\s*\((?<arg>.*)\)$", Options);
+        private static readonly Regex AliasColumn = new Regex(@"^\[?(?<alias>\w+)\]?\s*\.\s*\[?(?<column>\w+)\]?$", Options);
         private static readonly Regex SyntaxError = new Regex("near \"(?<word>select|insert|update|delete)\": syntax error", RegexOptions.IgnoreCase);
 
         private readonly SqliteConnection db;
@@ -469,7 +476,7 @@ namespace SqlServerStandIn
                 return null;
             }
 
-            string rest = Rewrite(sql);
+            string rest = Top(Rewrite(sql));
             try
             {
                 Statement st = Next(ref rest);
@@ -556,8 +563,19 @@ namespace SqlServerStandIn
         // Where a whole word occurs outside quotes, comments and parentheses (not at the very start).
         private static IEnumerable<int> KeywordPositions(string sql, string word)
         {
-            int depth = 0;
-            for (int i = 0; i < sql.Length; i++)
+            foreach (int i in TopLevel(sql, 0))
+            {
+                if (IsWordAt(sql, i, word) && sql.Substring(0, i).Trim().Length > 0)
+                {
+                    yield return i;
+                }
+            }
+        }
+
+        // The indexes of the code from start on, outside comments, literals and quoted names.
+        private static IEnumerable<int> Code(string sql, int start)
+        {
+            for (int i = start; i < sql.Length; i++)
             {
                 char c = sql[i];
                 if (string.CompareOrdinal(sql, i, "--", 0, 2) == 0 || string.CompareOrdinal(sql, i, "/*", 0, 2) == 0)
@@ -578,20 +596,151 @@ namespace SqlServerStandIn
                         yield break;
                     }
                 }
-                else if (c == '(')
-                {
-                    depth++;
-                }
-                else if (c == ')')
-                {
-                    depth--;
-                }
-                else if (depth == 0 && i > 0 && !IsWordChar(sql[i - 1]) && string.Compare(sql, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
-                    && (i + word.Length == sql.Length || !IsWordChar(sql[i + word.Length])) && sql.Substring(0, i).Trim().Length > 0)
+                else
                 {
                     yield return i;
                 }
             }
+        }
+
+        // The code outside parentheses from start on, with the "(" and ")" of each parenthesised
+        // part; an unmatched ")" is the last.
+        private static IEnumerable<int> TopLevel(string sql, int start)
+        {
+            int depth = 0;
+            foreach (int i in Code(sql, start))
+            {
+                char c = sql[i];
+                if (c == '(' ? depth++ == 0 : c == ')' ? --depth <= 0 : depth == 0)
+                {
+                    yield return i;
+                }
+                if (depth < 0)
+                {
+                    yield break;
+                }
+            }
+        }
+
+        private static bool IsWordAt(string sql, int i, string word)
+        {
+            return (i == 0 || !IsWordChar(sql[i - 1])) && string.Compare(sql, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0
+                && (i + word.Length == sql.Length || !IsWordChar(sql[i + word.Length]));
+        }
+
+        // T-SQL's "select top (n)" as SQLite's "limit n" at the end of that select.
+        private static string Top(string sql)
+        {
+            foreach (int i in Code(sql, 0))
+            {
+                Match m = TopN.Match(sql, i);
+                if (m.Success && IsWordAt(sql, i, "select"))
+                {
+                    Group top = m.Groups["top"];
+                    int end = sql.Length;
+                    bool open = false;
+                    foreach (int j in TopLevel(sql, top.Index + top.Length))
+                    {
+                        if (sql[j] == ';' || sql[j] == ')' && !open)
+                        {
+                            end = j;
+                            break;
+                        }
+                        open = sql[j] == '(' || open && sql[j] != ')';
+                    }
+                    return Top(sql.Substring(0, top.Index) + sql.Substring(top.Index + top.Length, end - top.Index - top.Length)
+                        + " limit " + m.Groups["n"].Value + sql.Substring(end));
+                }
+            }
+            return sql;
+        }
+
+        // A select's result expressions, with their names, and the rest of it from "from" on.
+        private static List<KeyValuePair<string, string>> SelectList(string select, out string from)
+        {
+            List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+            from = "";
+            Match head = SelectHead.Match(select);
+            if (!head.Success)
+            {
+                return items;
+            }
+            int at = head.Length;
+            foreach (int i in TopLevel(select, at))
+            {
+                if (select[i] == ',' || IsWordAt(select, i, "from"))
+                {
+                    items.Add(Item(select.Substring(at, i - at)));
+                    at = i + 1;
+                    if (select[i] != ',')
+                    {
+                        from = select.Substring(i);
+                        return items;
+                    }
+                }
+            }
+            items.Add(Item(select.Substring(at)));
+            return items;
+        }
+
+        // "expr AS [name]" -> (name, expr); a column without AS is named after the column.
+        private static KeyValuePair<string, string> Item(string text)
+        {
+            Match m = Alias.Match(text.Trim());
+            return new KeyValuePair<string, string>(m.Groups["name"].Value.Trim('[', ']'), m.Success ? m.Groups["expr"].Value : text);
+        }
+
+        // The SQL Server type of a result expression that SQLite gives none: cast(... as T) is T,
+        // a case is its first branch, max and min keep their argument's type, a column is typed by
+        // SQLite or by the expression it names in a subquery. Null when none of these applies.
+        private string ExprType(string expr, string from)
+        {
+            expr = expr.Trim();
+            while (expr.Length > 1 && expr.StartsWith("(") && TopLevel(expr, 0).Skip(1).FirstOrDefault() == expr.Length - 1)
+            {
+                expr = expr.Substring(1, expr.Length - 2).Trim();
+            }
+            Match m = CastAs.Match(expr);
+            if (m.Success)
+            {
+                return m.Groups["type"].Value;
+            }
+            m = MaxMin.Match(expr);
+            if (m.Success)
+            {
+                return ExprType(m.Groups["arg"].Value, from);
+            }
+            if (IsWordAt(expr, 0, "case"))
+            {
+                int then = TopLevel(expr, 0).FirstOrDefault(i => IsWordAt(expr, i, "then"));
+                int end = TopLevel(expr, then + 4).FirstOrDefault(i => IsWordAt(expr, i, "when") || IsWordAt(expr, i, "else") || IsWordAt(expr, i, "end"));
+                return then > 0 && end > then ? ExprType(expr.Substring(then + 4, end - then - 4), from) : null;
+            }
+            int rc = raw.sqlite3_prepare_v2(db.Handle, "select " + expr + " " + from, out sqlite3_stmt stmt, out string tail);
+            using (stmt)
+            {
+                string declared = rc == raw.SQLITE_OK && !stmt.IsInvalid ? raw.sqlite3_column_decltype(stmt, 0).utf8_to_string() : null;
+                if (declared != null)
+                {
+                    return declared;
+                }
+            }
+            m = AliasColumn.Match(expr);
+            int open = -1;
+            foreach (int i in m.Success ? TopLevel(from, 0) : new int[0])
+            {
+                if (from[i] == '(')
+                {
+                    open = i;
+                }
+                else if (from[i] == ')' && open >= 0 && Regex.IsMatch(from.Substring(i + 1), @"^\s*(?:as\s+)?\[?" + Regex.Escape(m.Groups["alias"].Value) + @"\b\]?", Options))
+                {
+                    List<KeyValuePair<string, string>> items = SelectList(from.Substring(open + 1, i - open - 1), out string inner);
+                    KeyValuePair<string, string> item = items.Find(x => x.Key.Equals(m.Groups["column"].Value, StringComparison.OrdinalIgnoreCase));
+                    return item.Value == null ? null : ExprType(item.Value, inner);
+                }
+            }
+            return null;
         }
 
         private static bool IsWordChar(char c)
@@ -632,9 +781,17 @@ namespace SqlServerStandIn
                         rows.Add(row);
                     }
                     List<Column> columns = new List<Column>();
+                    List<KeyValuePair<string, string>> items = null;
+                    string from = null;
                     for (int i = 0; i < reader.FieldCount; i++)
                     {
-                        columns.Add(Tds.MakeColumn(reader.GetName(i), st.DeclaredTypes[i], rows, i));
+                        string declared = st.DeclaredTypes[i];
+                        if (declared == null)
+                        {
+                            items = items ?? SelectList(st.Text, out from);
+                            declared = items.Count == reader.FieldCount && !items.Exists(x => x.Value.EndsWith("*")) ? ExprType(items[i].Value, from) : null;
+                        }
+                        columns.Add(Tds.MakeColumn(reader.GetName(i), declared, rows, i));
                     }
                     // Encoded aside first, so a value that does not convert leaves no half result.
                     TokenWriter result = new TokenWriter();

@@ -28,8 +28,10 @@ namespace Com.RALTAZO.Tests
             }
             using (RALTAZODataBaseEntities context = new RALTAZODataBaseEntities())
             {
-                B_AREA area = context.B_AREA.Where(a => a.AREA_CODE == "EF1").ToList().Single();
+                B_AREA area = context.B_AREA.Single(a => a.AREA_CODE == "EF1");
                 Assert.Equal("Harbour", area.AREA_NAME);
+                Assert.True(context.B_AREA.Any(a => a.AREA_NAME == "Harbour"));
+                Assert.Equal(area.CREATE_DATE, context.B_AREA.Where(a => a.AREA_CODE == "EF1").Max(a => a.CREATE_DATE));
                 Assert.Equal((short)1, area.B_SEA);
                 Assert.Equal(new DateTime(2026, 12, 10, 9, 15, 0), area.CREATE_DATE);
                 area.AREA_NAME = "Quay";
