@@ -170,7 +170,7 @@ namespace SqlServerStandIn
         private static readonly Regex BeginEnd = new Regex(@"^\s*begin\b(?<inner>.*)\bend\s*;?\s*$", Options);
         private static readonly Regex TranCount = new Regex(@"^\s*set\s+(?<name>@\w+)\s*=\s*@@trancount\s*;?\s*$", Options);
         private static readonly Regex Opaque = new Regex(@"'(?:[^']|'')*'?|--[^\n]*|/\*.*?(?:\*/|$)", RegexOptions.Singleline);
-        private static readonly Regex TopN = new Regex(@"\Gselect\s+(?:distinct\s+)?(?<top>top\s*(?:\(\s*(?<n>\d+)\s*\)|(?<n>\d+)\b))", Options);
+        private static readonly Regex TopN = new Regex(@"select\s+(?:distinct\s+)?(?<top>top\s*(?:\(\s*(?<n>\d+)\s*\)|(?<n>\d+)\b))", Options);
         private static readonly Regex SelectHead = new Regex(@"^\s*select\s+(?:(?:distinct|all)\s+)?", Options);
         private static readonly Regex Alias = new Regex(@"^(?<expr>.*?)\s+as\s+(?<name>\[[^\]]*\]|\w+)$|^(?<expr>(?:.*\.\s*)?(?<name>\[[^\]]*\]|\w+))$", Options);
         private static readonly Regex CastAs = new Regex(@"^cast\s*\(.*\bas\s+(?<type>\w+(?:\s*\([^)]*\))?)\s*\)$", Options);
@@ -631,10 +631,9 @@ namespace SqlServerStandIn
         // T-SQL's "select top (n)" as SQLite's "limit n" at the end of that select.
         private static string Top(string sql)
         {
-            foreach (int i in Code(sql, 0))
+            foreach (Match m in TopN.Matches(sql))
             {
-                Match m = TopN.Match(sql, i);
-                if (m.Success && IsWordAt(sql, i, "select"))
+                if (IsWordAt(sql, m.Index, "select") && Code(sql, 0).Contains(m.Index))
                 {
                     Group top = m.Groups["top"];
                     int end = sql.Length;
