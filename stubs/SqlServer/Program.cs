@@ -835,7 +835,8 @@ namespace SqlServerStandIn
         }
 
         // Entity Framework's forms: no dbo schema, "insert [T]" -> "insert into [T]",
-        // "delete [T]" -> "delete from [T]"; N'...' -> '...'. Literals and comments are left alone.
+        // "delete [T]" -> "delete from [T]"; N'...' -> '...'. DbTools.GetNextID's update that ends in
+        // "output inserted.C" -> "returning C". Literals and comments are left alone.
         private static string Rewrite(string sql)
         {
             StringBuilder sb = new StringBuilder();
@@ -858,6 +859,7 @@ namespace SqlServerStandIn
         {
             code = Regex.Replace(code, @"\[dbo\]\s*\.\s*|\bdbo\s*\.\s*", "", RegexOptions.IgnoreCase);
             code = Regex.Replace(code, @"(?<!\bof\s+)\binsert\s+(?!into\b)", "insert into ", RegexOptions.IgnoreCase);
+            code = Regex.Replace(code, @"\boutput\s+inserted\s*\.\s*", "returning ", RegexOptions.IgnoreCase);
             return Regex.Replace(code, @"(?<!\b(?:on|of)\s+)\bdelete\s+(?!from\b)", "delete from ", RegexOptions.IgnoreCase);
         }
     }

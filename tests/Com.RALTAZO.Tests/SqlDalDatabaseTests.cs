@@ -33,6 +33,11 @@ namespace Com.RALTAZO.Tests
                 SqlDalRulesTests.Condition(new string[] { "MBLNO", "p", "<>", "Q3", "nvarchar" })).Tables[0];
             Assert.Equal(2, groups.Rows.Count);
             Assert.Equal(1, groups.Rows[0]["N"]);
+
+            DataTable range = Common.QueryData("select * from SA_ENTER_PORT p WHERE p.MBLNO like 'Q%' order by p.ID",
+                SqlDalRulesTests.Condition(new string[] { "ID", "p", ">=", "101", "bigint" }, new string[] { "ID", "p", "<=", "102", "bigint" })).Tables[0];
+            Assert.Equal(2, range.Rows.Count);
+            Assert.Equal(102L, range.Rows[1]["ID"]);
         }
 
         [Fact]
@@ -134,7 +139,12 @@ namespace Com.RALTAZO.Tests
             Assert.Equal(1, DbTools.SqlExecNewTrans(null, "insert into SA_ENTER_PORT (ID) values (503)"));
             Assert.ThrowsAny<Exception>(() => DbTools.SqlExecNewTrans(null, "insert into SA_ENTER_PORT (ID) values (504); insert into NoSuchTable values (1)"));
             Assert.Equal("T1", DbTools.SqlValueNewTrans(null, "select MBLNO from SA_ENTER_PORT where ID = 501", out msg));
-            Assert.Equal(2, Count("ID between 501 and 504"));
+            Assert.Equal(-1, DbTools.SqlValueNewTrans(null, "insert into SA_ENTER_PORT (ID) values (505); select * from NoSuchTable", out msg));
+            Assert.Contains("NoSuchTable", msg);
+            Assert.Equal(2, Count("ID between 501 and 505"));
+            Assert.Equal(-1, DbTools.SqlExecNewTrans(null, "create table NoCount (ID int)", out msg));
+            Assert.Equal("Success", msg);
+            Assert.Equal(-1, DbTools.SqlExecNewTrans(null, "drop table NoCount"));
 
             using (SqlConnection conn = DbTools.GetBizConn())
             {
@@ -145,6 +155,7 @@ namespace Com.RALTAZO.Tests
                 Assert.Equal("", DbTools.SqlValueTrans(tran, "select MBLNO from SA_ENTER_PORT where ID = -1", "string"));
                 Assert.Throws<Exception>(() => DbTools.SqlValueTrans(tran, "select MBLNO from SA_ENTER_PORT where ID = -1", "int"));
                 Assert.Equal(-1, DbTools.SqlExecTrans(tran, "insert into NoSuchTable values (1)", out msg));
+                Assert.Throws<Exception>(() => DbTools.SqlValueTrans(tran, "select MBLNO from NoSuchTable", "string"));
                 tran.Rollback();
             }
             Assert.Equal("T1", DbTools.SqlValue((SqlConnection)null, "select MBLNO from SA_ENTER_PORT where ID = 501"));

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using Com.RALTAZO.SQLDAL;
 using Com.RALTAZO.SQLDAL.Common;
 using Xunit;
@@ -39,7 +40,7 @@ namespace Com.RALTAZO.Tests
             Assert.Equal("1=1", Common.GetWhereStr(null));
             DataTable condition = Condition(new string[] { "State", "a", "=", "1", "int" },
                 new string[] { "c.HS_CODE", "a", "like", "01%", "varchar" });
-            Assert.Equal("a.State = @State and  c.HS_CODE like @c_HS_CODE", Common.GetWhereStr(condition));
+            Assert.Equal("a.State = @State_0 and  c.HS_CODE like @c_HS_CODE_1", Common.GetWhereStr(condition));
         }
 
         [Theory]
@@ -58,7 +59,7 @@ namespace Com.RALTAZO.Tests
         {
             Assert.Null(Common.GetSqlParams(null));
             SqlParameter[] parameters = Common.GetSqlParams(Condition(new string[] { "State", "a", "=", "2", "smallint" }));
-            Assert.Equal("@State", parameters[0].ParameterName);
+            Assert.Equal("@State_0", parameters[0].ParameterName);
             Assert.Equal("2", parameters[0].Value);
             Assert.Equal(SqlDbType.SmallInt, parameters[0].SqlDbType);
         }
@@ -76,7 +77,8 @@ namespace Com.RALTAZO.Tests
             table.Columns.Add("B", typeof(bool));
             table.Columns.Add("Y", typeof(byte[]));
             table.Columns.Add("N", typeof(decimal));
-            table.Rows.Add("O'Neil", true, new byte[] { 0xAB, 1 }, 12.5m);
+            table.Columns.Add("D", typeof(DateTime));
+            table.Rows.Add("O'Neil", true, new byte[] { 0xAB, 1 }, 12.5m, new DateTime(2026, 12, 1, 8, 30, 0));
             table.Rows.Add(DBNull.Value, false, null, 3m);
             Assert.Equal("'O''Neil'", DbTools.GetFieldSql(table, "S"));
             Assert.Equal("1", DbTools.GetFieldSql(table, "B"));
@@ -84,6 +86,17 @@ namespace Com.RALTAZO.Tests
             Assert.Equal("12.5", DbTools.GetFieldSql(table, "N"));
             Assert.Equal("null", DbTools.GetFieldSql(table, "S", 1));
             Assert.Equal("0", DbTools.GetFieldSql(table, "B", 1));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("'2026-12-01T08:30:00'", DbTools.GetFieldSql(table, "D"));
+                Assert.Equal("12.5", DbTools.GetFieldSql(table, "N"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
 
             table.AcceptChanges();
             table.Rows[0]["S"] = "new";

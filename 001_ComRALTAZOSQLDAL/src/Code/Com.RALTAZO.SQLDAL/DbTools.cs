@@ -78,7 +78,7 @@ namespace Com.RALTAZO.SQLDAL
         public static string GetNextID()
         {
            string SqlStr = "update wfCreateKey set start_number = start_number + 1 " +
-                           " select start_number from wfCreateKey";
+                           " output inserted.start_number";
 
            string ConvertStr = "0000000000000000" + SqlValue(SqlStr).ToString();
            return ConvertStr.Substring(ConvertStr.Length - 16, 16);                                       
@@ -307,7 +307,7 @@ namespace Com.RALTAZO.SQLDAL
                 try
                 {
                     int recNum = SqlExecTrans(tran, SqlStr, out Msg);
-                    if (recNum == -1)
+                    if (Msg != "Success")
                     {
                         throw new Exception(Msg);
                     }
@@ -354,7 +354,7 @@ namespace Com.RALTAZO.SQLDAL
                 try
                 {
                     int recNum = SqlExecTrans(tran, SqlStr, out Msg);
-                    if (recNum == -1)
+                    if (Msg != "Success")
                     {
                         throw new Exception(Msg);
                     }
@@ -505,6 +505,10 @@ namespace Com.RALTAZO.SQLDAL
                 try
                 {
                     object obj = SqlValueTrans(tran, SqlStr, out Msg);
+                    if (Msg != "Success")
+                    {
+                        throw new Exception(Msg);
+                    }
                     tran.Commit();
                     return obj;
                 }
@@ -539,6 +543,10 @@ namespace Com.RALTAZO.SQLDAL
         {
             string Msg = "Success";
             object obj = SqlValueTrans(SqlTrans, SqlStr, out Msg);
+            if (Msg != "Success")
+            {
+                throw new Exception(Msg);
+            }
             if (obj == null)
             {
                 if (TypeStr == "string")
@@ -798,7 +806,7 @@ namespace Com.RALTAZO.SQLDAL
             }
             else if (string.Compare(Table.Columns[FieldName].DataType.Name, "DateTime", true) == 0)
             {
-                return "'" + Table.Rows[RowIndex][FieldName].ToString() + "'";
+                return "'" + ((DateTime)Table.Rows[RowIndex][FieldName]).ToString("s") + "'";
             }
             else if (string.Compare(Table.Columns[FieldName].DataType.Name, "Boolean", true) == 0)
             {
@@ -815,7 +823,7 @@ namespace Com.RALTAZO.SQLDAL
             }
             else
             {
-                return Table.Rows[RowIndex][FieldName].ToString();
+                return Convert.ToString(Table.Rows[RowIndex][FieldName], System.Globalization.CultureInfo.InvariantCulture);
             }
         }
         /// <summary>

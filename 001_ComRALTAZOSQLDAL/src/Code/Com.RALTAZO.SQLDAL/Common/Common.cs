@@ -47,7 +47,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 				Sql.Append(SqlForQueryData);
 			}
 
-			if (Sql.ToString().IndexOf("where") == -1)//e.g:select * from custom c where ...... 这类，如果判断结果是行统计数据，则可以直接修改此代码，加入order by等
+			if (Sql.ToString().ToLower().IndexOf("where") == -1)//e.g:select * from custom c where ...... 这类，如果判断结果是行统计数据，则可以直接修改此代码，加入order by等
 			{
 				Sql = Sql.Append(" where " + GetWhereStr(CondiTB));//最后条件为1=1，而没有任何影响
 			}
@@ -70,7 +70,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 			for (int i = 0; i < CondiTB.Rows.Count; i++)
 			{
 				myParams[i] = new SqlParameter();
-				myParams[i].ParameterName = "@" + CondiTB.Rows[i]["FieldName"].ToString().Replace(".", "_");
+				myParams[i].ParameterName = "@" + CondiTB.Rows[i]["FieldName"].ToString().Replace(".", "_") + "_" + i;
 				myParams[i].Value = CondiTB.Rows[i]["FieldValue"];
 				myParams[i].SqlDbType = SqlTypeString2SqlType(CondiTB.Rows[i]["SqlDataType"].ToString());
 			}
@@ -95,7 +95,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 					else
 						CheckIdentifier(CondiTB.Rows[i]["AliasName"].ToString());
 					string operator_str=CheckOperator(CondiTB.Rows[i]["Operator"].ToString());
-					temp_str=alias_name+field_name+" "+operator_str+" @"+field_name.Replace(".", "_");						
+					temp_str=alias_name+field_name+" "+operator_str+" @"+field_name.Replace(".", "_")+"_"+i;						
 					if(where_str=="")
 						where_str=temp_str;
 					else
