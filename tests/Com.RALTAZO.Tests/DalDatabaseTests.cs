@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
+using System.Threading.Tasks;
 using Com.RALTAZO.DAL;
 using Com.RALTAZO.IDAL;
 using Xunit;
@@ -33,6 +34,22 @@ namespace Com.RALTAZO.Tests
             DataTable row = helper.ExecuteDatatable("select MBLNO, REMARK from SA_ENTER_PORT where ID = 801");
             Assert.Equal("it's", row.Rows[0]["MBLNO"]);
             Assert.Equal("n", row.Rows[0]["REMARK"]);
+
+            Task<int> reads = Task.Run(() =>
+            {
+                int n = 0;
+                for (int i = 0; i < 100; i++)
+                {
+                    n += helper.ExecuteDatatable("select MBLNO from SA_ENTER_PORT where ID = 801").Rows.Count;
+                }
+                return n;
+            });
+            for (int i = 0; i < 50; i++)
+            {
+                Assert.True(helper.ExecuteSqlTxt("update SA_ENTER_PORT set REMARK = 't' where ID = 801"));
+                Assert.True(helper.ExecuteSqlTxtNoTransact("update SA_ENTER_PORT set REMARK = 'n' where ID = 801"));
+            }
+            Assert.Equal(100, reads.Result);
         }
 
         [Fact]

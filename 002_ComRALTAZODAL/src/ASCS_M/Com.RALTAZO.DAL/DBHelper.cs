@@ -159,20 +159,23 @@ namespace Com.RALTAZO.DAL
         {
             try
             {
-                openCon();
-                SqlCommand cmd = new SqlCommand();
-                cmd.Connection = con;
-                //带事物的执行
-                cmd.CommandText = "begin tran ";
-                cmd.CommandText += " begin ";
-                cmd.CommandText += "execute ('" + SqlTxt.Replace("'", "''") + "') ";
-                cmd.CommandText += "end ";
-                cmd.CommandText += "if @@error = 0 ";
-                cmd.CommandText += " commit ";
-                cmd.CommandText += " else ";
-                cmd.CommandText += " rollback ";
-                cmd.ExecuteNonQuery();
-                return true;
+                lock(ObjLock)
+                {
+                    openCon();
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = con;
+                    //带事物的执行
+                    cmd.CommandText = "begin tran ";
+                    cmd.CommandText += " begin ";
+                    cmd.CommandText += "execute ('" + SqlTxt.Replace("'", "''") + "') ";
+                    cmd.CommandText += "end ";
+                    cmd.CommandText += "if @@error = 0 ";
+                    cmd.CommandText += " commit ";
+                    cmd.CommandText += " else ";
+                    cmd.CommandText += " rollback ";
+                    cmd.ExecuteNonQuery();
+                    return true;
+                }
             }
             catch (Exception)
             {
@@ -188,12 +191,15 @@ namespace Com.RALTAZO.DAL
         {
             try
             {
-                openCon();
-                SqlCommand cmd = new SqlCommand();
-                cmd.Connection = con;
-                cmd.CommandText = SqlTxt;
-                cmd.ExecuteNonQuery();
-                return true;
+                lock(ObjLock)
+                {
+                    openCon();
+                    SqlCommand cmd = new SqlCommand();
+                    cmd.Connection = con;
+                    cmd.CommandText = SqlTxt;
+                    cmd.ExecuteNonQuery();
+                    return true;
+                }
             }
             catch (Exception)
             {
