@@ -22,7 +22,7 @@ namespace Com.RALTAZO.Tests
         }
 
         [Fact]
-        public void DbHelperInstanceKeepsNothingOfBadText()
+        public async Task DbHelperInstanceKeepsNothingOfBadText()
         {
             DBHelper helper = DBHelper.GetInstance();
             Assert.True(helper.ExecuteSqlTxt("insert into SA_ENTER_PORT (ID, MBLNO) values (801, 'it''s')"));
@@ -49,7 +49,7 @@ namespace Com.RALTAZO.Tests
                 Assert.True(helper.ExecuteSqlTxt("update SA_ENTER_PORT set REMARK = 't' where ID = 801"));
                 Assert.True(helper.ExecuteSqlTxtNoTransact("update SA_ENTER_PORT set REMARK = 'n' where ID = 801"));
             }
-            Assert.Equal(100, reads.Result);
+            Assert.Equal(100, await reads);
         }
 
         [Fact]
