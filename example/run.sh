@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build RALTAZO.sln -v q -nologo
 port=$(grep -o '127.0.0.1,[0-9]*' example/App.config | head -n 1 | cut -d, -f2)
-coproc SERVER { exec dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$port" 003_ComRALTAZOModel/src/RALTAZO_DB/RALTAZODataBase.sql; }
+coproc SERVER { exec dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll "$port" src/Com.RALTAZO.Model/RALTAZO_DB/RALTAZODataBase.sql; }
 server_pid=$SERVER_PID
 trap 'kill "$server_pid"' EXIT
 read -r line <&"${SERVER[0]}"

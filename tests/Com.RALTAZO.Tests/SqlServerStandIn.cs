@@ -26,7 +26,7 @@ namespace Com.RALTAZO.Tests
                 root = root.Parent;
             }
             string server = Path.Combine(root.FullName, "stubs", "SqlServer", "bin", bin.Parent.Name, "net10.0", "SqlServer.dll");
-            string schema = Path.Combine(root.FullName, "003_ComRALTAZOModel", "src", "RALTAZO_DB", "RALTAZODataBase.sql");
+            string schema = Path.Combine(root.FullName, "src", "Com.RALTAZO.Model", "RALTAZO_DB", "RALTAZODataBase.sql");
             string port = new SqlConnectionStringBuilder(ConnStr).DataSource.Split(',')[1];
             ProcessStartInfo info = new ProcessStartInfo("dotnet", "\"" + server + "\" " + port + " \"" + schema + "\"");
             info.UseShellExecute = false;
