@@ -17,8 +17,7 @@ namespace Com.RALTAZO.SQLDAL
         public DataSet Query(DataTable Condition)
         {
             string sql="select * from SA_Goods_Notify a left join SA_GOODS_INFO b on a.SONO = b.SONO left join B_HSCODE c on b.HSCODE = c.HS_CODE order by a.ID";
-            DataSet ds = Com.RALTAZO.SQLDAL.Common.Common.QueryData(sql, Condition);
-            return ds;
+            return Com.RALTAZO.SQLDAL.Common.Common.QueryData(sql, Condition);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Com.RALTAZO.SQLDAL
 		public static SqlConnection GetBizConn()
 		{
 			SqlConnection conn = new SqlConnection();
-			conn.ConnectionString = ConfigurationSettings.AppSettings["Com.RALTAZO.ConnStr"].ToString();
+			conn.ConnectionString = ConfigurationSettings.AppSettings["Com.RALTAZO.ConnStr"];
 			conn.Open();
 			return conn;
 
@@ -35,7 +35,6 @@ namespace Com.RALTAZO.SQLDAL
             return new SqlCommand(SqlStr, DbConn);
         }
         #endregion
-        #region 已fix
         /// <summary>
         /// 返回读取到的datatable
         /// </summary>
@@ -59,7 +58,6 @@ namespace Com.RALTAZO.SQLDAL
             SqlCommand cmd = GetSqlCommand(SqlStr);
             return cmd.ExecuteNonQuery();
         }
-        #endregion
         /// <summary>
         /// 读取变量值
         /// </summary>
@@ -116,7 +114,6 @@ namespace Com.RALTAZO.SQLDAL
             return "0x" + tmp_str.PadLeft(Length, '0');
         }
 
-        #region 已fix
         public static SqlDataReader SqlDataReader(SqlConnection Conn,string SqlStr)
         {
             bool CloseOut = false;
@@ -400,8 +397,7 @@ namespace Com.RALTAZO.SQLDAL
             {
                 cmd.Transaction = SqlTrans;
                 cmd.CommandText = SqlStr;
-                int recNum = cmd.ExecuteNonQuery();
-                return recNum;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -417,8 +413,7 @@ namespace Com.RALTAZO.SQLDAL
             SqlCommand cmd = SqlTrans.Connection.CreateCommand();
             cmd.Transaction = SqlTrans;
             cmd.CommandText = SqlStr;
-            int recNum = cmd.ExecuteNonQuery();
-            return recNum;
+            return cmd.ExecuteNonQuery();
         }
         #endregion
         public static int SqlExec(SqlConnection Conn, string SqlStr, out string Msg)
@@ -630,7 +625,6 @@ namespace Com.RALTAZO.SQLDAL
 
         #region
         /// <summary>
-        /// 已修复
         /// </summary>
         /// <param name="SqlStr"></param>
         /// <param name="Conn"></param>
@@ -693,7 +687,6 @@ namespace Com.RALTAZO.SQLDAL
         }
         /// <summary>
         /// 注意 用之前先读取一次 测试
-        /// 修复
         /// </summary>
         /// <param name="SqlTrans"></param>
         /// <param name="SqlStr"></param>
@@ -723,7 +716,6 @@ namespace Com.RALTAZO.SQLDAL
             }
         }
         /// <summary>
-        //修复
         /// </summary>
         /// <param name="sf"></param>
         /// <param name="SqlStr"></param>
@@ -815,11 +807,7 @@ namespace Com.RALTAZO.SQLDAL
             }
             else if (string.Compare(Table.Columns[FieldName].DataType.Name, "Byte[]", true) == 0)
             {
-                byte[] Data = (byte[])Table.Rows[RowIndex][FieldName];
-                string szData = BitConverter.ToString(Data);
-                szData = szData.Replace("-", "");
-                szData = "0x" + szData;
-                return szData;
+                return "0x" + BitConverter.ToString((byte[])Table.Rows[RowIndex][FieldName]).Replace("-", "");
             }
             else
             {
@@ -891,6 +879,5 @@ namespace Com.RALTAZO.SQLDAL
             }
             return CmdDataTable(Conn, cmd, TableName);
         }
-        #endregion
     }
 }

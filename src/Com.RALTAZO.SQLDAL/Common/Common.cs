@@ -20,7 +20,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 		public static DataSet QueryData(string SqlForQueryData, DataTable CondiTB)
 		{
 			int order_by_indx = SqlForQueryData.ToLower().IndexOf("order by");//order by 的位置
-			int group_by_indx = SqlForQueryData.ToLower().IndexOf("group by");;//group by 的位置
+			int group_by_indx = SqlForQueryData.ToLower().IndexOf("group by");//group by 的位置
 
 			StringBuilder Sql = new StringBuilder("");
 			string lastStr = "";
@@ -49,11 +49,11 @@ namespace Com.RALTAZO.SQLDAL.Common
 
 			if (Sql.ToString().ToLower().IndexOf("where") == -1)//e.g:select * from custom c where ...... 这类，如果判断结果是行统计数据，则可以直接修改此代码，加入order by等
 			{
-				Sql = Sql.Append(" where " + GetWhereStr(CondiTB));//最后条件为1=1，而没有任何影响
+				Sql.Append(" where " + GetWhereStr(CondiTB));//最后条件为1=1，而没有任何影响
 			}
 			else
 			{
-				Sql = Sql.Append(" and " + GetWhereStr(CondiTB));//在里面添加Where条件
+				Sql.Append(" and " + GetWhereStr(CondiTB));//在里面添加Where条件
 			}
 
 			SqlForQueryData = Sql.ToString() + " " + lastStr;//组装Sql语句
@@ -65,7 +65,6 @@ namespace Com.RALTAZO.SQLDAL.Common
 			if (CondiTB == null)
 				return null;
 
-			int rowNum = CondiTB.Rows.Count;
 			SqlParameter[] myParams = new SqlParameter[CondiTB.Rows.Count];
 			for (int i = 0; i < CondiTB.Rows.Count; i++)
 			{
