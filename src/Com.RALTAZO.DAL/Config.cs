@@ -5,18 +5,18 @@ namespace Com.RALTAZO.DAL
 {
     public class Config
     {
-        private static Config MyClass = null;
+        private static Config Instance = null;
         private static readonly object ObjLock = new Object();
         public static Config GetInstance()
         {
             lock (ObjLock)
             {
-                if (MyClass == null)
+                if (Instance == null)
                 {
-                    MyClass = new Config();
+                    Instance = new Config();
                 }
             }
-            return MyClass;
+            return Instance;
         }
         public Config()
         {

@@ -6,7 +6,7 @@ namespace Com.RALTAZO.DAL
 {
     public class DBHelper
     {
-        private static DBHelper MyClass = null;
+        private static DBHelper Instance = null;
         private static readonly object ObjLock = new Object();
         public static string connStr = "server=db-server.example;uid=app_user;pwd=<password>;database=AppData";
 
@@ -15,12 +15,12 @@ namespace Com.RALTAZO.DAL
         {
             lock (ObjLock)
             {
-                if (MyClass == null)
+                if (Instance == null)
                 {
-                    MyClass = new DBHelper();
+                    Instance = new DBHelper();
                 }
             }
-            return MyClass;
+            return Instance;
         }
         /// <summary>
         /// 创建连接
@@ -119,7 +119,7 @@ namespace Com.RALTAZO.DAL
         /// </summary>
         private void openCon()
         {
-            if (con.State.ToString() != "Open")
+            if (con.State != ConnectionState.Open)
             {
                 con.Open();
             }
@@ -131,7 +131,7 @@ namespace Com.RALTAZO.DAL
         {
             lock(ObjLock)
             {
-                if (con.State.ToString() == "Open")
+                if (con.State == ConnectionState.Open)
                 {
                     con.Close();
                     con.Dispose();
@@ -146,9 +146,9 @@ namespace Com.RALTAZO.DAL
             lock(ObjLock)
             {
                 openCon();
-                SqlDataAdapter adpter = new SqlDataAdapter(SqlTxt, con);
+                SqlDataAdapter adapter = new SqlDataAdapter(SqlTxt, con);
                 DataTable dt = new DataTable();
-                adpter.Fill(dt);
+                adapter.Fill(dt);
                 return dt;
             }
         }

@@ -15,7 +15,7 @@ namespace Com.RALTAZO.DAL
         
 		public DataSet QueryWhere(string sql)
 		{
-			return DBHelper.ExcuteDataSet(sql.ToString(), CommandType.Text,null);
+			return DBHelper.ExcuteDataSet(sql, CommandType.Text,null);
         }
     }
 }
