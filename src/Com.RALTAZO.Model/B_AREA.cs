@@ -21,9 +21,9 @@ namespace Com.RALTAZO.Model
         /// <param name="aREA_CODE">初始化 AREA_CODE 属性的新值</param>
         public static B_AREA CreateB_AREA(global::System.String aREA_CODE)
         {
-            B_AREA B_AREA = new B_AREA();
-            B_AREA.AREA_CODE = aREA_CODE;
-            return B_AREA;
+            B_AREA b_AREA = new B_AREA();
+            b_AREA.AREA_CODE = aREA_CODE;
+            return b_AREA;
         }
         #endregion
         #region 基元属性

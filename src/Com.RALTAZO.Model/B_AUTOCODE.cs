@@ -26,14 +26,14 @@ namespace Com.RALTAZO.Model
         /// <param name="aUTO_LASTVALUE">初始化 AUTO_LASTVALUE 属性的新值</param>
         public static B_AUTOCODE CreateB_AUTOCODE(global::System.String aUTO_ITEMCODE, global::System.String aUTO_ITEMNAME, global::System.String aUTO_RULE, global::System.Int32 aUTO_ZEROMODE, global::System.Int32 aUTO_ZEROVALUE, global::System.Int32 aUTO_LASTVALUE)
         {
-            B_AUTOCODE B_AUTOCODE = new B_AUTOCODE();
-            B_AUTOCODE.AUTO_ITEMCODE = aUTO_ITEMCODE;
-            B_AUTOCODE.AUTO_ITEMNAME = aUTO_ITEMNAME;
-            B_AUTOCODE.AUTO_RULE = aUTO_RULE;
-            B_AUTOCODE.AUTO_ZEROMODE = aUTO_ZEROMODE;
-            B_AUTOCODE.AUTO_ZEROVALUE = aUTO_ZEROVALUE;
-            B_AUTOCODE.AUTO_LASTVALUE = aUTO_LASTVALUE;
-            return B_AUTOCODE;
+            B_AUTOCODE b_AUTOCODE = new B_AUTOCODE();
+            b_AUTOCODE.AUTO_ITEMCODE = aUTO_ITEMCODE;
+            b_AUTOCODE.AUTO_ITEMNAME = aUTO_ITEMNAME;
+            b_AUTOCODE.AUTO_RULE = aUTO_RULE;
+            b_AUTOCODE.AUTO_ZEROMODE = aUTO_ZEROMODE;
+            b_AUTOCODE.AUTO_ZEROVALUE = aUTO_ZEROVALUE;
+            b_AUTOCODE.AUTO_LASTVALUE = aUTO_LASTVALUE;
+            return b_AUTOCODE;
         }
         #endregion
         #region 基元属性

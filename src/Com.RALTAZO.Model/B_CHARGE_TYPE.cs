@@ -21,9 +21,9 @@ namespace Com.RALTAZO.Model
         /// <param name="cHARGE_CODE">初始化 CHARGE_CODE 属性的新值</param>
         public static B_CHARGE_TYPE CreateB_CHARGE_TYPE(global::System.String cHARGE_CODE)
         {
-            B_CHARGE_TYPE B_CHARGE_TYPE = new B_CHARGE_TYPE();
-            B_CHARGE_TYPE.CHARGE_CODE = cHARGE_CODE;
-            return B_CHARGE_TYPE;
+            B_CHARGE_TYPE b_CHARGE_TYPE = new B_CHARGE_TYPE();
+            b_CHARGE_TYPE.CHARGE_CODE = cHARGE_CODE;
+            return b_CHARGE_TYPE;
         }
         #endregion
         #region 基元属性

@@ -20,13 +20,13 @@ public class CRM_CUSTOMER : EntityObject
     /// <param name="cREATE_DATE">Initial value of the CREATE_DATE property.</param>
     public static CRM_CUSTOMER CreateCRM_CUSTOMER(global::System.String cUSTOMER_ID, global::System.String cUSTOMER_CODE, global::System.Int16 b_IN_BLACKLIST, global::System.String cREATOR, global::System.DateTime cREATE_DATE)
     {
-        CRM_CUSTOMER crM_CUSTOMER = new CRM_CUSTOMER();
-        crM_CUSTOMER.CUSTOMER_ID = cUSTOMER_ID;
-        crM_CUSTOMER.CUSTOMER_CODE = cUSTOMER_CODE;
-        crM_CUSTOMER.B_IN_BLACKLIST = b_IN_BLACKLIST;
-        crM_CUSTOMER.CREATOR = cREATOR;
-        crM_CUSTOMER.CREATE_DATE = cREATE_DATE;
-        return crM_CUSTOMER;
+        CRM_CUSTOMER cRM_CUSTOMER = new CRM_CUSTOMER();
+        cRM_CUSTOMER.CUSTOMER_ID = cUSTOMER_ID;
+        cRM_CUSTOMER.CUSTOMER_CODE = cUSTOMER_CODE;
+        cRM_CUSTOMER.B_IN_BLACKLIST = b_IN_BLACKLIST;
+        cRM_CUSTOMER.CREATOR = cREATOR;
+        cRM_CUSTOMER.CREATE_DATE = cREATE_DATE;
+        return cRM_CUSTOMER;
     }
     #endregion
     #region Primitive Properties
