@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Job 14: remoting settings from the test assembly's app.config.
+    // Remoting settings from the test assembly's app.config.
     public class DalConfigTests
     {
         [Fact]

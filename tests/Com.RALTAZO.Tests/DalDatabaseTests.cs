@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Jobs 11-13 of part 002, through the SQL Server stand-in.
+    // Com.RALTAZO.DAL's DBHelper and config block, through the SQL Server stand-in.
     [Collection("Database")]
     public class DalDatabaseTests
     {

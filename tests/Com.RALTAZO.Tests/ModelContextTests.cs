@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Job 16: RALTAZODataBaseEntities through EF4 and SqlClient to the SQL Server stand-in.
+    // RALTAZODataBaseEntities through EF4 and SqlClient to the SQL Server stand-in.
     [Collection("Database")]
     public class ModelContextTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Job 15: entity factories, change notification, non-nullable check.
+    // Entity factories, change notification, non-nullable check.
     public class ModelEntityTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Jobs 1 and 3-9 of part 001, through the SQL Server stand-in.
+    // Com.RALTAZO.SQLDAL's queries, transactions and helpers, through the SQL Server stand-in.
     [Collection("Database")]
     public class SqlDalDatabaseTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Com.RALTAZO.Tests
 {
-    // Jobs 1 (rules), 2 and 10 of part 001: no database needed.
+    // Condition rules, type mapping and value formatting of Com.RALTAZO.SQLDAL: no database needed.
     public class SqlDalRulesTests
     {
         internal static DataTable Condition(params string[][] rows)
