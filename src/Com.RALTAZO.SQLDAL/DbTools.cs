@@ -99,19 +99,19 @@ namespace Com.RALTAZO.SQLDAL
         /// <returns></returns>
         public static string GetBytesStr(object Bytes, int Length)
         {
-            string tmp_str = "";
-            string tmp_str1 = "";
+            string hex_str = "";
+            string byte_str = "";
 
             for (int i = 0; i < (Bytes as byte[]).Length; i++)
             {
-                tmp_str1 = (Bytes as byte[])[i].ToString("X");
-                if (tmp_str1.Length == 1)
+                byte_str = (Bytes as byte[])[i].ToString("X");
+                if (byte_str.Length == 1)
                 {
-                    tmp_str1 = "0" + tmp_str1;
+                    byte_str = "0" + byte_str;
                 }
-                tmp_str = tmp_str + tmp_str1;
+                hex_str = hex_str + byte_str;
             }
-            return "0x" + tmp_str.PadLeft(Length, '0');
+            return "0x" + hex_str.PadLeft(Length, '0');
         }
 
         public static SqlDataReader SqlDataReader(SqlConnection Conn,string SqlStr)
@@ -124,9 +124,9 @@ namespace Com.RALTAZO.SQLDAL
             }
             try
             {
-                SqlCommand CmdStro = Conn.CreateCommand();
-                CmdStro.CommandText = SqlStr;
-                SqlDataReader reader = CmdStro.ExecuteReader(CloseOut ? CommandBehavior.CloseConnection : CommandBehavior.Default);
+                SqlCommand Cmd = Conn.CreateCommand();
+                Cmd.CommandText = SqlStr;
+                SqlDataReader reader = Cmd.ExecuteReader(CloseOut ? CommandBehavior.CloseConnection : CommandBehavior.Default);
                 CloseOut = false;
                 return reader;
             }
@@ -166,10 +166,10 @@ namespace Com.RALTAZO.SQLDAL
         /// 返回数据集
         /// </summary>
         /// <param name="Conn"></param>
-        /// <param name="CmdStro"></param>
+        /// <param name="Cmd"></param>
         /// <param name="TableName"></param>
         /// <returns></returns>
-        public static DataSet SqlDataSet(SqlConnection Conn,SqlCommand CmdStro, string TableName)
+        public static DataSet SqlDataSet(SqlConnection Conn,SqlCommand Cmd, string TableName)
         {
             bool CloseOut = false;
             if (Conn == null)
@@ -179,10 +179,10 @@ namespace Com.RALTAZO.SQLDAL
             }
             try
             {
-                CmdStro.Connection = Conn;
+                Cmd.Connection = Conn;
                 DataSet ds = new DataSet(TableName);
                 SqlDataAdapter da = new SqlDataAdapter();
-                da.SelectCommand = CmdStro;
+                da.SelectCommand = Cmd;
                 da.Fill(ds);
                 ds.Tables[0].TableName = TableName;
                 return ds;
@@ -284,7 +284,7 @@ namespace Com.RALTAZO.SQLDAL
         }
 
         /// <summary>
-        /// 执行SqlStro，必须传Conn参数
+        /// 执行SqlStr，必须传Conn参数
         /// </summary>
         /// <param name="Conn"></param>
         /// <param name="SqlStr"></param>
@@ -445,7 +445,7 @@ namespace Com.RALTAZO.SQLDAL
             }
         }
         /// <summary>
-        /// 执行SqlStro，必须传Conn参数
+        /// 执行SqlStr，必须传Conn参数
         /// </summary>
         /// <param name="Conn"></param>
         /// <param name="SqlStr"></param>
@@ -819,10 +819,10 @@ namespace Com.RALTAZO.SQLDAL
         /// 如果_SqlStr是存储过程,这些都没用_
         /// </summary>
         /// <param name="Conn"></param>
-        /// <param name="CmdStro"></param>
+        /// <param name="Cmd"></param>
         /// <param name="TableName"></param>
         /// <returns></returns>
-        public static DataTable CmdDataTable(SqlConnection Conn, SqlCommand CmdStro, string TableName)
+        public static DataTable CmdDataTable(SqlConnection Conn, SqlCommand Cmd, string TableName)
         {
             bool CloseOut = false;
             if (Conn == null)
@@ -832,10 +832,10 @@ namespace Com.RALTAZO.SQLDAL
             }
             try
             {
-                CmdStro.Connection = Conn;
+                Cmd.Connection = Conn;
                 DataTable dt = new DataTable(TableName);
                 SqlDataAdapter da = new SqlDataAdapter();
-                da.SelectCommand = CmdStro;
+                da.SelectCommand = Cmd;
                 da.Fill(dt);
                 return dt;
             }

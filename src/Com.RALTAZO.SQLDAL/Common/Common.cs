@@ -84,7 +84,7 @@ namespace Com.RALTAZO.SQLDAL.Common
 			else
 			{
 				string where_str = "";
-				string temp_str="";
+				string cond_str="";
 				for (int i = 0; i < CondiTB.Rows.Count; i++)
 				{
 					string field_name=CheckIdentifier(CondiTB.Rows[i]["FieldName"].ToString());
@@ -94,11 +94,11 @@ namespace Com.RALTAZO.SQLDAL.Common
 					else
 						CheckIdentifier(CondiTB.Rows[i]["AliasName"].ToString());
 					string operator_str=CheckOperator(CondiTB.Rows[i]["Operator"].ToString());
-					temp_str=alias_name+field_name+" "+operator_str+" @"+field_name.Replace(".", "_")+"_"+i;						
+					cond_str=alias_name+field_name+" "+operator_str+" @"+field_name.Replace(".", "_")+"_"+i;						
 					if(where_str=="")
-						where_str=temp_str;
+						where_str=cond_str;
 					else
-						where_str=where_str+" and  "+temp_str;							
+						where_str=where_str+" and  "+cond_str;							
 				}									
 				if (where_str == "") where_str = "1=1";
 				return where_str;
