@@ -236,7 +236,7 @@ namespace Com.RALTAZO.DAL
             catch (Exception)
             {
 
-                return false;
+                throw;
             }
 
         }

@@ -29,6 +29,7 @@ namespace Com.RALTAZO.Tests
             Assert.False(helper.ExecuteSqlTxt("insert into SA_ENTER_PORT (ID, MBLNO) values (802, 'x'); insert into NoSuchTable values (1)"));
             Assert.True(helper.isExists("select count(*) from SA_ENTER_PORT where ID = 801"));
             Assert.False(helper.isExists("select count(*) from SA_ENTER_PORT where ID = 802"));
+            Assert.Throws<SqlException>(() => helper.isExists("select count(*) from NoSuchTable"));
             Assert.True(helper.ExecuteSqlTxtNoTransact("update SA_ENTER_PORT set REMARK = 'n' where ID = 801"));
             Assert.False(helper.ExecuteSqlTxtNoTransact("update NoSuchTable set REMARK = 'n'"));
             DataTable row = helper.ExecuteDatatable("select MBLNO, REMARK from SA_ENTER_PORT where ID = 801");
